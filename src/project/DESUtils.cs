@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -6,7 +7,7 @@ namespace UcTokenWindowsForms
 {
     public static class DESUtils
     {
-        private const string KeyBase64 = "YWJjZGVmZ2hpamtsbW5vcHFyc3R1dnd4";
+        private static readonly string KeyBase64 = ConfigurationManager.AppSettings["XGaeaKey"];
 
         private static readonly byte[] iv = new byte[8];
 
