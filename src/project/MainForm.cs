@@ -39,9 +39,9 @@ namespace UcTokenWindowsForms
                 password = chkPassworded.Checked ? txtPassword.Text : Passport91Coder.EncryptPassword(txtPassword.Text),
             };
 
-            bool isBearer = cmbTokenType.Text == "mac";
+            bool isMac = cmbTokenType.Text == "mac";
             string url = UriPath.Combine(cmbUrl.Text, txtVersion.Text);
-            if (isBearer)
+            if (isMac)
                 url = UriPath.Combine(url, "tokens");
             else
                 url = UriPath.Combine(url, "bearer_tokens");
@@ -49,7 +49,7 @@ namespace UcTokenWindowsForms
             {
                 
                 var result = httpClient.HttpPostJson<UCToken>(url, param);
-                if (isBearer)
+                if (isMac)
                 {
                     rtxtToken.Text = string.Format("Token:{0}\r\nMacKey:{1}", result.AccessToken, result.MacKey);
                     txtMacToken.Text = result.AccessToken;
