@@ -118,10 +118,10 @@ namespace UcTokenWindowsForms
         private long GetCurrentTotalMilliseconds(DateTime loginTimeServer, DateTime loginTimeLocal)
         {
             // 计算从登陆成功后到当前用了多少毫秒
-            var timeTemp = (DateTime.Now - loginTimeLocal).TotalMilliseconds;
+            var elapsedMilliseconds = (DateTime.Now - loginTimeLocal).TotalMilliseconds;
 
             // 服务器端时间 + 用的毫秒数 = 当前服务器端时间
-            var time = (loginTimeServer - NullDateTime).TotalMilliseconds + timeTemp;
+            var time = (loginTimeServer - NullDateTime).TotalMilliseconds + elapsedMilliseconds;
 
             return Convert.ToInt64(time);
         }
