@@ -129,7 +129,6 @@ namespace UcTokenWindowsForms
         private string GetRandomStr(int num)
         {
             const string chars = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789";
-            int iRandNeedMax = chars.Length;
             var sRand = new StringBuilder(num);
             var buffer = new byte[4];
             using (var rng = new RNGCryptoServiceProvider())
@@ -137,7 +136,7 @@ namespace UcTokenWindowsForms
                 for (int i = 0; i < num; i++)
                 {
                     rng.GetBytes(buffer);
-                    sRand.Append(chars[(int)(BitConverter.ToUInt32(buffer, 0) % (uint)iRandNeedMax)]);
+                    sRand.Append(chars[(int)(BitConverter.ToUInt32(buffer, 0) % (uint)chars.Length)]);
                 }
             }
             return sRand.ToString();
